@@ -17,6 +17,9 @@ namespace gettime
 
         static void Main(string[] args)
         {
+            // Read the clock once: below, DateTime.Now is this one instant, so no field can come
+            // from the other side of a second, minute or day boundary.
+            var DateTime = new { System.DateTime.Now };
             year = Convert.ToString(DateTime.Now.Year);
             // Values below 10 convert to one character, so a zero is prepended: month 3 gives
             // "03", and 12 stays "12".
